@@ -1853,6 +1853,35 @@ namespace VGCore
             }
         }
 
+        // The events of DIVGDocumentEvents_Event, each forwarded to its add_ and remove_ method.
+        event DIVGDocumentEvents_QueryCloseEventHandler DIVGDocumentEvents_Event.QueryClose { add { add_QueryClose(value); } remove { remove_QueryClose(value); } }
+        event DIVGDocumentEvents_QuerySaveEventHandler DIVGDocumentEvents_Event.QuerySave { add { add_QuerySave(value); } remove { remove_QuerySave(value); } }
+        event DIVGDocumentEvents_QueryPrintEventHandler DIVGDocumentEvents_Event.QueryPrint { add { add_QueryPrint(value); } remove { remove_QueryPrint(value); } }
+        event DIVGDocumentEvents_QueryExportEventHandler DIVGDocumentEvents_Event.QueryExport { add { add_QueryExport(value); } remove { remove_QueryExport(value); } }
+        event DIVGDocumentEvents_OpenEventHandler DIVGDocumentEvents_Event.Open { add { add_Open(value); } remove { remove_Open(value); } }
+        event DIVGDocumentEvents_CloseEventHandler DIVGDocumentEvents_Event.Close { add { add_Close(value); } remove { remove_Close(value); } }
+        event DIVGDocumentEvents_BeforeSaveEventHandler DIVGDocumentEvents_Event.BeforeSave { add { add_BeforeSave(value); } remove { remove_BeforeSave(value); } }
+        event DIVGDocumentEvents_AfterSaveEventHandler DIVGDocumentEvents_Event.AfterSave { add { add_AfterSave(value); } remove { remove_AfterSave(value); } }
+        event DIVGDocumentEvents_BeforePrintEventHandler DIVGDocumentEvents_Event.BeforePrint { add { add_BeforePrint(value); } remove { remove_BeforePrint(value); } }
+        event DIVGDocumentEvents_AfterPrintEventHandler DIVGDocumentEvents_Event.AfterPrint { add { add_AfterPrint(value); } remove { remove_AfterPrint(value); } }
+        event DIVGDocumentEvents_BeforeExportEventHandler DIVGDocumentEvents_Event.BeforeExport { add { add_BeforeExport(value); } remove { remove_BeforeExport(value); } }
+        event DIVGDocumentEvents_AfterExportEventHandler DIVGDocumentEvents_Event.AfterExport { add { add_AfterExport(value); } remove { remove_AfterExport(value); } }
+        event DIVGDocumentEvents_LayerCreateEventHandler DIVGDocumentEvents_Event.LayerCreate { add { add_LayerCreate(value); } remove { remove_LayerCreate(value); } }
+        event DIVGDocumentEvents_LayerDeleteEventHandler DIVGDocumentEvents_Event.LayerDelete { add { add_LayerDelete(value); } remove { remove_LayerDelete(value); } }
+        event DIVGDocumentEvents_LayerActivateEventHandler DIVGDocumentEvents_Event.LayerActivate { add { add_LayerActivate(value); } remove { remove_LayerActivate(value); } }
+        event DIVGDocumentEvents_LayerChangeEventHandler DIVGDocumentEvents_Event.LayerChange { add { add_LayerChange(value); } remove { remove_LayerChange(value); } }
+        event DIVGDocumentEvents_PageCreateEventHandler DIVGDocumentEvents_Event.PageCreate { add { add_PageCreate(value); } remove { remove_PageCreate(value); } }
+        event DIVGDocumentEvents_PageDeleteEventHandler DIVGDocumentEvents_Event.PageDelete { add { add_PageDelete(value); } remove { remove_PageDelete(value); } }
+        event DIVGDocumentEvents_PageActivateEventHandler DIVGDocumentEvents_Event.PageActivate { add { add_PageActivate(value); } remove { remove_PageActivate(value); } }
+        event DIVGDocumentEvents_PageChangeEventHandler DIVGDocumentEvents_Event.PageChange { add { add_PageChange(value); } remove { remove_PageChange(value); } }
+        event DIVGDocumentEvents_ShapeCreateEventHandler DIVGDocumentEvents_Event.ShapeCreate { add { add_ShapeCreate(value); } remove { remove_ShapeCreate(value); } }
+        event DIVGDocumentEvents_ShapeDeleteEventHandler DIVGDocumentEvents_Event.ShapeDelete { add { add_ShapeDelete(value); } remove { remove_ShapeDelete(value); } }
+        event DIVGDocumentEvents_ShapeMoveEventHandler DIVGDocumentEvents_Event.ShapeMove { add { add_ShapeMove(value); } remove { remove_ShapeMove(value); } }
+        event DIVGDocumentEvents_ShapeTransformEventHandler DIVGDocumentEvents_Event.ShapeTransform { add { add_ShapeTransform(value); } remove { remove_ShapeTransform(value); } }
+        event DIVGDocumentEvents_ShapeDistortEventHandler DIVGDocumentEvents_Event.ShapeDistort { add { add_ShapeDistort(value); } remove { remove_ShapeDistort(value); } }
+        event DIVGDocumentEvents_ShapeChangeEventHandler DIVGDocumentEvents_Event.ShapeChange { add { add_ShapeChange(value); } remove { remove_ShapeChange(value); } }
+        event DIVGDocumentEvents_SelectionChangeEventHandler DIVGDocumentEvents_Event.SelectionChange { add { add_SelectionChange(value); } remove { remove_SelectionChange(value); } }
+
         /// <summary>
         /// Held weakly so the provider does not keep the container alive. Init reads Target each
         /// time it runs, which requires the container to still exist.

@@ -2,6 +2,42 @@ using System.Runtime.InteropServices;
 
 namespace VGCore
 {
+    public enum cdrAlignDistributeH
+    {
+    }
+
+    public enum cdrAlignDistributeV
+    {
+    }
+
+    public enum cdrAlignShapesTo
+    {
+        cdrAlignShapesToLastSelected,
+    }
+
+    public enum cdrAlignType
+    {
+    }
+
+    public enum cdrAlignment
+    {
+        cdrMixedAlignment,
+    }
+
+    public enum cdrAntiAliasingType
+    {
+        cdrNormalAntiAliasing,
+    }
+
+    public enum cdrBlendMode
+    {
+        cdrBlendSteps,
+    }
+
+    public enum cdrCloneLinkType
+    {
+    }
+
     public enum cdrColorType
     {
         cdrColorPantone = 1,

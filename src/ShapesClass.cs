@@ -19,7 +19,7 @@ namespace VGCore
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743813)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern ShapeRange Range([In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] params object[] IndexArray);
+		public virtual extern ShapeRange Range([In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] IndexArray);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743814)]
@@ -29,7 +29,7 @@ namespace VGCore
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743815)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern ShapeRange AllExcluding([In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] params object[] IndexArray);
+		public virtual extern ShapeRange AllExcluding([In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] IndexArray);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743816)]

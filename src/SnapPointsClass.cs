@@ -39,7 +39,7 @@ namespace VGCore
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743817)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern SnapPointRange Range([In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] params object[] References);
+		public virtual extern SnapPointRange Range([In] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] References);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743818)]

@@ -10,7 +10,7 @@ namespace VGCore
 	[Guid("8450007F-BEA8-CA87-4196-5DA6FEFC98C1")]
 	public class StructColorConversionOptionsClass : IVGStructColorConversionOptions, StructColorConversionOptions
 	{
-		public virtual extern IColorConversionHandler ColorConversionHandler { [MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743813)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743813)] [param: In]
-			[param: MarshalAs(UnmanagedType.Interface)] set; }
+		[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743813)][SpecialName][return: MarshalAs(UnmanagedType.Interface)] public virtual extern IColorConversionHandler get_ColorConversionHandler();
+		[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743813)][SpecialName] public virtual extern void set_ColorConversionHandler([In][MarshalAs(UnmanagedType.Interface)] ref IColorConversionHandler ppVal);
 	}
 }

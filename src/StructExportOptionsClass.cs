@@ -10,7 +10,7 @@ namespace VGCore
 	[ComImport]
 	public class StructExportOptionsClass : IVGStructExportOptions, StructExportOptions
 	{
-		public virtual extern Rect ExportArea { [MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743834)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743834)] [param: In]
-			[param: MarshalAs(UnmanagedType.Interface)] set; }
+		[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743834)][SpecialName][return: MarshalAs(UnmanagedType.Interface)] public virtual extern Rect get_ExportArea();
+		[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743834)][SpecialName] public virtual extern void set_ExportArea([In][MarshalAs(UnmanagedType.Interface)] ref Rect ppVal);
 	}
 }

@@ -10,10 +10,10 @@ namespace VGCore
 	[ComImport]
 	public class StructImportOptionsClass : IVGStructImportOptions, StructImportOptions
 	{
-		public virtual extern IImportCropHandler CropHandler { [MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743828)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743828)] [param: In]
-			[param: MarshalAs(UnmanagedType.Interface)] set; }
+		[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743828)][SpecialName][return: MarshalAs(UnmanagedType.Interface)] public virtual extern IImportCropHandler get_CropHandler();
+		[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743828)][SpecialName] public virtual extern void set_CropHandler([In][MarshalAs(UnmanagedType.Interface)] ref IImportCropHandler ppVal);
 
-		public virtual extern IImportResampleHandler ResampleHandler { [MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743830)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743830)] [param: In]
-			[param: MarshalAs(UnmanagedType.Interface)] set; }
+		[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743830)][SpecialName][return: MarshalAs(UnmanagedType.Interface)] public virtual extern IImportResampleHandler get_ResampleHandler();
+		[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743830)][SpecialName] public virtual extern void set_ResampleHandler([In][MarshalAs(UnmanagedType.Interface)] ref IImportResampleHandler ppVal);
 	}
 }

@@ -1,0 +1,12 @@
+/*
+ * Document interface: IVGDocument under its plain name, for the objects the application hands out.
+ */
+namespace VGCore;
+
+using System.Runtime.InteropServices;
+
+[Guid("B0580024-9AA4-44FD-9547-4F91EB757AC4")]
+[ComImport]
+public interface Document : IVGDocument, DIVGDocumentEvents_Event
+{
+}

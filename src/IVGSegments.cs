@@ -1,0 +1,36 @@
+/*
+ * The interface that SegmentsClass implements: each member is forwarded through COM to the
+ * application under its DispId.
+ */
+namespace VGCore;
+
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComImport]
+[Guid("B05800F7-9AA4-44FD-9547-4F91EB757AC4")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+public interface IVGSegments : IEnumerable
+{
+	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version = 4.0.0.0, Culture = neutral, PublicKeyToken = b03f5f7f11d50a3a")]
+	[DispId(-4)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	new IEnumerator GetEnumerator();
+
+	[return: MarshalAs(UnmanagedType.Interface)]
+	[DispId(0x60020005)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	SegmentRange Range([In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] IndexArray);
+
+	[return: MarshalAs(UnmanagedType.Interface)]
+	[DispId(0x60020006)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	SegmentRange All();
+
+	[return: MarshalAs(UnmanagedType.Interface)]
+	[DispId(0x60020007)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	SegmentRange AllExcluding([In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] IndexArray);
+}

@@ -1,0 +1,12 @@
+/*
+ * TreeNode interface: IVGTreeNode under its plain name, for the objects the application hands out.
+ */
+namespace VGCore;
+
+using System.Runtime.InteropServices;
+
+[Guid("B058008F-9AA4-44FD-9547-4F91EB757AC4")]
+[ComImport]
+public interface TreeNode : IVGTreeNode
+{
+}
