@@ -1,5 +1,5 @@
 /*
- * ActiveView interface; the CoClass attribute makes new ActiveView() create a ActiveViewClass instance.
+ * ActiveView interface; the CoClass attribute makes new ActiveView() create an ActiveViewClass instance.
  */
 namespace VGCore;
 

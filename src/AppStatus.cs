@@ -1,5 +1,5 @@
 /*
- * AppStatus interface; the CoClass attribute makes new AppStatus() create a AppStatusClass instance.
+ * AppStatus interface; the CoClass attribute makes new AppStatus() create an AppStatusClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * AppWindow interface; the CoClass attribute makes new AppWindow() create a AppWindowClass instance.
+ * AppWindow interface; the CoClass attribute makes new AppWindow() create an AppWindowClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * ArrowHead interface; the CoClass attribute makes new ArrowHead() create a ArrowHeadClass instance.
+ * ArrowHead interface; the CoClass attribute makes new ArrowHead() create an ArrowHeadClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * ArrowHeadOptions interface; the CoClass attribute makes new ArrowHeadOptions() create a ArrowHeadOptionsClass instance.
+ * ArrowHeadOptions interface; the CoClass attribute makes new ArrowHeadOptions() create an ArrowHeadOptionsClass instance.
  */
 namespace VGCore;
 

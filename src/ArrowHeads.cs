@@ -1,5 +1,5 @@
 /*
- * ArrowHeads interface; the CoClass attribute makes new ArrowHeads() create a ArrowHeadsClass instance.
+ * ArrowHeads interface; the CoClass attribute makes new ArrowHeads() create an ArrowHeadsClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * EPS interface; the CoClass attribute makes new EPS() create a EPSClass instance.
+ * EPS interface; the CoClass attribute makes new EPS() create an EPSClass instance.
  */
 namespace VGCore;
 

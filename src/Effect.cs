@@ -1,5 +1,5 @@
 /*
- * Effect interface; the CoClass attribute makes new Effect() create a EffectClass instance.
+ * Effect interface; the CoClass attribute makes new Effect() create an EffectClass instance.
  */
 namespace VGCore;
 

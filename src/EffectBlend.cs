@@ -1,5 +1,5 @@
 /*
- * EffectBlend interface; the CoClass attribute makes new EffectBlend() create a EffectBlendClass instance.
+ * EffectBlend interface; the CoClass attribute makes new EffectBlend() create an EffectBlendClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * EffectDistortion interface; the CoClass attribute makes new EffectDistortion() create a EffectDistortionClass instance.
+ * EffectDistortion interface; the CoClass attribute makes new EffectDistortion() create an EffectDistortionClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * EffectDropShadow interface; the CoClass attribute makes new EffectDropShadow() create a EffectDropShadowClass instance.
+ * EffectDropShadow interface; the CoClass attribute makes new EffectDropShadow() create an EffectDropShadowClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * EffectEnvelope interface; the CoClass attribute makes new EffectEnvelope() create a EffectEnvelopeClass instance.
+ * EffectEnvelope interface; the CoClass attribute makes new EffectEnvelope() create an EffectEnvelopeClass instance.
  */
 namespace VGCore;
 

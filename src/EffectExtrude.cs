@@ -1,5 +1,5 @@
 /*
- * EffectExtrude interface; the CoClass attribute makes new EffectExtrude() create a EffectExtrudeClass instance.
+ * EffectExtrude interface; the CoClass attribute makes new EffectExtrude() create an EffectExtrudeClass instance.
  */
 namespace VGCore;
 

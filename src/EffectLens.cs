@@ -1,5 +1,5 @@
 /*
- * EffectLens interface; the CoClass attribute makes new EffectLens() create a EffectLensClass instance.
+ * EffectLens interface; the CoClass attribute makes new EffectLens() create an EffectLensClass instance.
  */
 namespace VGCore;
 

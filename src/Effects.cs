@@ -1,5 +1,5 @@
 /*
- * Effects interface; the CoClass attribute makes new Effects() create a EffectsClass instance.
+ * Effects interface; the CoClass attribute makes new Effects() create an EffectsClass instance.
  */
 namespace VGCore;
 

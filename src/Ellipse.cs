@@ -1,5 +1,5 @@
 /*
- * Ellipse interface; the CoClass attribute makes new Ellipse() create a EllipseClass instance.
+ * Ellipse interface; the CoClass attribute makes new Ellipse() create an EllipseClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * ExportFilter interface; the CoClass attribute makes new ExportFilter() create a ExportFilterClass instance.
+ * ExportFilter interface; the CoClass attribute makes new ExportFilter() create an ExportFilterClass instance.
  */
 namespace VGCore;
 

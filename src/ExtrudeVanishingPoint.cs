@@ -1,5 +1,5 @@
 /*
- * ExtrudeVanishingPoint interface; the CoClass attribute makes new ExtrudeVanishingPoint() create a ExtrudeVanishingPointClass instance.
+ * ExtrudeVanishingPoint interface; the CoClass attribute makes new ExtrudeVanishingPoint() create an ExtrudeVanishingPointClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * OLE interface; the CoClass attribute makes new OLE() create a OLEClass instance.
+ * OLE interface; the CoClass attribute makes new OLE() create an OLEClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * OnScreenCurve interface; the CoClass attribute makes new OnScreenCurve() create a OnScreenCurveClass instance.
+ * OnScreenCurve interface; the CoClass attribute makes new OnScreenCurve() create an OnScreenCurveClass instance.
  */
 namespace VGCore;
 

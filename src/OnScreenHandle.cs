@@ -1,5 +1,5 @@
 /*
- * OnScreenHandle interface; the CoClass attribute makes new OnScreenHandle() create a OnScreenHandleClass instance.
+ * OnScreenHandle interface; the CoClass attribute makes new OnScreenHandle() create an OnScreenHandleClass instance.
  */
 namespace VGCore;
 

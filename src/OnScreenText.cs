@@ -1,5 +1,5 @@
 /*
- * OnScreenText interface; the CoClass attribute makes new OnScreenText() create a OnScreenTextClass instance.
+ * OnScreenText interface; the CoClass attribute makes new OnScreenText() create an OnScreenTextClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * Outline interface; the CoClass attribute makes new Outline() create a OutlineClass instance.
+ * Outline interface; the CoClass attribute makes new Outline() create an OutlineClass instance.
  */
 namespace VGCore;
 

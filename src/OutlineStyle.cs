@@ -1,5 +1,5 @@
 /*
- * OutlineStyle interface; the CoClass attribute makes new OutlineStyle() create a OutlineStyleClass instance.
+ * OutlineStyle interface; the CoClass attribute makes new OutlineStyle() create an OutlineStyleClass instance.
  */
 namespace VGCore;
 

@@ -1,5 +1,5 @@
 /*
- * OutlineStyles interface; the CoClass attribute makes new OutlineStyles() create a OutlineStylesClass instance.
+ * OutlineStyles interface; the CoClass attribute makes new OutlineStyles() create an OutlineStylesClass instance.
  */
 namespace VGCore;
 
