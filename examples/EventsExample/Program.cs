@@ -46,7 +46,7 @@ static class Program
 
         app.DocumentOpen -= documentOpen;
         app.QueryDocumentClose -= queryDocumentClose;
-        foreach (var (document, doc) in documents)
+        foreach (var (_, doc) in documents)
         {
             doc.BeforeSave -= BeforeSave;
             doc.QueryClose -= QueryClose;
@@ -59,7 +59,7 @@ static class Program
             application.Raise("DocumentOpen", null, fileName);
             application.Raise("QueryDocumentClose", null, false);
         }
-        foreach (var (document, doc) in documents)
+        foreach (var (document, _) in documents)
         {
             document.Raise("BeforeSave", false, "again");
             document.Raise("QueryClose", false);
