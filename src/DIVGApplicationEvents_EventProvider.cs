@@ -28,7 +28,9 @@ namespace VGCore
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_QueryDocumentClose(DIVGApplicationEvents_QueryDocumentCloseEventHandler h)
+        // The steps of every add_ method: look the connection point up if there is none, advise a
+        // new sink under its own cookie, give it the one handler, and keep it in the list.
+        private void Add(Action<DIVGApplicationEvents_SinkHelper> setHandler)
         {
             Monitor.Enter(this);
             try
@@ -42,1244 +44,268 @@ namespace VGCore
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_QueryDocumentCloseDelegate = h;
+                setHandler(SinkHelper);
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally
             {
                 Monitor.Exit(this);
             }
+        }
+
+        // The steps of every remove_ method: unadvise and drop the first sink that holds an equal
+        // handler, and release the connection point with the last sink.
+        private void Remove(Predicate<DIVGApplicationEvents_SinkHelper> holdsHandler)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_aEventSinkHelpers != null)
+                {
+                    int Size = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < Size; i++)
+                    {
+                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (holdsHandler(SH))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
+                            if (Size == 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_QueryDocumentClose(DIVGApplicationEvents_QueryDocumentCloseEventHandler h)
+        {
+            Add(SinkHelper => SinkHelper.m_QueryDocumentCloseDelegate = h);
         }
 
         public void remove_QueryDocumentClose(DIVGApplicationEvents_QueryDocumentCloseEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_QueryDocumentCloseDelegate != null
-                             && SH.m_QueryDocumentCloseDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_QueryDocumentCloseDelegate != null && SH.m_QueryDocumentCloseDelegate.Equals(h));
         }
 
         public void add_QueryDocumentSave(DIVGApplicationEvents_QueryDocumentSaveEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_QueryDocumentSaveDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_QueryDocumentSaveDelegate = h);
         }
 
         public void remove_QueryDocumentSave(DIVGApplicationEvents_QueryDocumentSaveEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_QueryDocumentSaveDelegate != null
-                             && SH.m_QueryDocumentSaveDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_QueryDocumentSaveDelegate != null && SH.m_QueryDocumentSaveDelegate.Equals(h));
         }
 
         public void add_QueryDocumentPrint(DIVGApplicationEvents_QueryDocumentPrintEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_QueryDocumentPrintDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_QueryDocumentPrintDelegate = h);
         }
 
         public void remove_QueryDocumentPrint(DIVGApplicationEvents_QueryDocumentPrintEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_QueryDocumentPrintDelegate != null
-                             && SH.m_QueryDocumentPrintDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_QueryDocumentPrintDelegate != null && SH.m_QueryDocumentPrintDelegate.Equals(h));
         }
 
         public void add_QueryDocumentExport(DIVGApplicationEvents_QueryDocumentExportEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_QueryDocumentExportDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_QueryDocumentExportDelegate = h);
         }
 
         public void remove_QueryDocumentExport(DIVGApplicationEvents_QueryDocumentExportEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_QueryDocumentExportDelegate != null
-                             && SH.m_QueryDocumentExportDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_QueryDocumentExportDelegate != null && SH.m_QueryDocumentExportDelegate.Equals(h));
         }
 
         public void add_QueryQuit(DIVGApplicationEvents_QueryQuitEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_QueryQuitDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_QueryQuitDelegate = h);
         }
 
         public void remove_QueryQuit(DIVGApplicationEvents_QueryQuitEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_QueryQuitDelegate != null
-                             && SH.m_QueryQuitDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_QueryQuitDelegate != null && SH.m_QueryQuitDelegate.Equals(h));
         }
 
         public void add_DocumentOpen(DIVGApplicationEvents_DocumentOpenEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentOpenDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentOpenDelegate = h);
         }
 
         public void remove_DocumentOpen(DIVGApplicationEvents_DocumentOpenEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentOpenDelegate != null
-                             && SH.m_DocumentOpenDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentOpenDelegate != null && SH.m_DocumentOpenDelegate.Equals(h));
         }
 
         public void add_DocumentNew(DIVGApplicationEvents_DocumentNewEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentNewDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentNewDelegate = h);
         }
 
         public void remove_DocumentNew(DIVGApplicationEvents_DocumentNewEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentNewDelegate != null
-                             && SH.m_DocumentNewDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentNewDelegate != null && SH.m_DocumentNewDelegate.Equals(h));
         }
 
         public void add_DocumentClose(DIVGApplicationEvents_DocumentCloseEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentCloseDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentCloseDelegate = h);
         }
 
         public void remove_DocumentClose(DIVGApplicationEvents_DocumentCloseEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentCloseDelegate != null
-                             && SH.m_DocumentCloseDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentCloseDelegate != null && SH.m_DocumentCloseDelegate.Equals(h));
         }
 
         public void add_DocumentBeforeSave(DIVGApplicationEvents_DocumentBeforeSaveEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentBeforeSaveDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentBeforeSaveDelegate = h);
         }
 
         public void remove_DocumentBeforeSave(DIVGApplicationEvents_DocumentBeforeSaveEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentBeforeSaveDelegate != null
-                             && SH.m_DocumentBeforeSaveDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentBeforeSaveDelegate != null && SH.m_DocumentBeforeSaveDelegate.Equals(h));
         }
 
         public void add_DocumentAfterSave(DIVGApplicationEvents_DocumentAfterSaveEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentAfterSaveDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentAfterSaveDelegate = h);
         }
 
         public void remove_DocumentAfterSave(DIVGApplicationEvents_DocumentAfterSaveEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentAfterSaveDelegate != null
-                             && SH.m_DocumentAfterSaveDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentAfterSaveDelegate != null && SH.m_DocumentAfterSaveDelegate.Equals(h));
         }
 
         public void add_DocumentBeforePrint(DIVGApplicationEvents_DocumentBeforePrintEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentBeforePrintDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentBeforePrintDelegate = h);
         }
 
         public void remove_DocumentBeforePrint(DIVGApplicationEvents_DocumentBeforePrintEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentBeforePrintDelegate != null
-                             && SH.m_DocumentBeforePrintDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentBeforePrintDelegate != null && SH.m_DocumentBeforePrintDelegate.Equals(h));
         }
 
         public void add_DocumentAfterPrint(DIVGApplicationEvents_DocumentAfterPrintEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentAfterPrintDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentAfterPrintDelegate = h);
         }
 
         public void remove_DocumentAfterPrint(DIVGApplicationEvents_DocumentAfterPrintEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentAfterPrintDelegate != null
-                             && SH.m_DocumentAfterPrintDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentAfterPrintDelegate != null && SH.m_DocumentAfterPrintDelegate.Equals(h));
         }
 
         public void add_DocumentBeforeExport(DIVGApplicationEvents_DocumentBeforeExportEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentBeforeExportDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentBeforeExportDelegate = h);
         }
 
         public void remove_DocumentBeforeExport(DIVGApplicationEvents_DocumentBeforeExportEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentBeforeExportDelegate != null
-                             && SH.m_DocumentBeforeExportDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentBeforeExportDelegate != null && SH.m_DocumentBeforeExportDelegate.Equals(h));
         }
 
         public void add_DocumentAfterExport(DIVGApplicationEvents_DocumentAfterExportEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_DocumentAfterExportDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_DocumentAfterExportDelegate = h);
         }
 
         public void remove_DocumentAfterExport(DIVGApplicationEvents_DocumentAfterExportEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_DocumentAfterExportDelegate != null
-                             && SH.m_DocumentAfterExportDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_DocumentAfterExportDelegate != null && SH.m_DocumentAfterExportDelegate.Equals(h));
         }
 
         public void add_WindowActivate(DIVGApplicationEvents_WindowActivateEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WindowActivateDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_WindowActivateDelegate = h);
         }
 
         public void remove_WindowActivate(DIVGApplicationEvents_WindowActivateEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_WindowActivateDelegate != null
-                             && SH.m_WindowActivateDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_WindowActivateDelegate != null && SH.m_WindowActivateDelegate.Equals(h));
         }
 
         public void add_WindowDeactivate(DIVGApplicationEvents_WindowDeactivateEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WindowDeactivateDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_WindowDeactivateDelegate = h);
         }
 
         public void remove_WindowDeactivate(DIVGApplicationEvents_WindowDeactivateEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_WindowDeactivateDelegate != null
-                             && SH.m_WindowDeactivateDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_WindowDeactivateDelegate != null && SH.m_WindowDeactivateDelegate.Equals(h));
         }
 
         public void add_SelectionChange(DIVGApplicationEvents_SelectionChangeEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SelectionChangeDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_SelectionChangeDelegate = h);
         }
 
         public void remove_SelectionChange(DIVGApplicationEvents_SelectionChangeEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_SelectionChangeDelegate != null
-                             && SH.m_SelectionChangeDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_SelectionChangeDelegate != null && SH.m_SelectionChangeDelegate.Equals(h));
         }
 
         public void add_Start(DIVGApplicationEvents_StartEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_StartDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_StartDelegate = h);
         }
 
         public void remove_Start(DIVGApplicationEvents_StartEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_StartDelegate != null
-                             && SH.m_StartDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_StartDelegate != null && SH.m_StartDelegate.Equals(h));
         }
 
         public void add_Quit(DIVGApplicationEvents_QuitEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_QuitDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_QuitDelegate = h);
         }
 
         public void remove_Quit(DIVGApplicationEvents_QuitEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_QuitDelegate != null
-                             && SH.m_QuitDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_QuitDelegate != null && SH.m_QuitDelegate.Equals(h));
         }
 
         public void add_OnPluginCommand(DIVGApplicationEvents_OnPluginCommandEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnPluginCommandDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_OnPluginCommandDelegate = h);
         }
 
         public void remove_OnPluginCommand(DIVGApplicationEvents_OnPluginCommandEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_OnPluginCommandDelegate != null
-                             && SH.m_OnPluginCommandDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_OnPluginCommandDelegate != null && SH.m_OnPluginCommandDelegate.Equals(h));
         }
 
         public void add_OnUpdatePluginCommand(DIVGApplicationEvents_OnUpdatePluginCommandEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnUpdatePluginCommandDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_OnUpdatePluginCommandDelegate = h);
         }
 
         public void remove_OnUpdatePluginCommand(DIVGApplicationEvents_OnUpdatePluginCommandEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_OnUpdatePluginCommandDelegate != null
-                             && SH.m_OnUpdatePluginCommandDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_OnUpdatePluginCommandDelegate != null && SH.m_OnUpdatePluginCommandDelegate.Equals(h));
         }
 
         public void add_OnApplicationEvent(DIVGApplicationEvents_OnApplicationEventEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-
-                DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnApplicationEventDelegate = h;
-                m_aEventSinkHelpers.Add(SinkHelper);
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Add(SinkHelper => SinkHelper.m_OnApplicationEventDelegate = h);
         }
 
         public void remove_OnApplicationEvent(DIVGApplicationEvents_OnApplicationEventEventHandler h)
         {
-            Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int Size = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < Size; i++)
-                    {
-                        DIVGApplicationEvents_SinkHelper SH = (DIVGApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (SH.m_OnApplicationEventDelegate != null
-                             && SH.m_OnApplicationEventDelegate.Equals(h) == true)
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(SH.m_dwCookie);
-                            if (Size == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                            }
-
-                            break;
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                Monitor.Exit(this);
-            }
+            Remove(SH => SH.m_OnApplicationEventDelegate != null && SH.m_OnApplicationEventDelegate.Equals(h));
         }
 
         // The events of DIVGApplicationEvents_Event, each forwarded to its add_ and remove_ method.
