@@ -7,7 +7,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(BSplineControlPointsClass))]
-[Guid("8450000C-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800AF-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface BSplineControlPoints : IVGBSplineControlPoints, IEnumerable
 {

@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(ColorContextClass))]
-[Guid("84500010-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800B0-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface ColorContext : IVGColorContext
 {

@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(CurveClass))]
-[Guid("8450001C-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B0580019-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface Curve : IVGCurve
 {

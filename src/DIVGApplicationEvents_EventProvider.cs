@@ -5,8 +5,9 @@
  * ArrayList together with its cookie and the single handler it carries. Each remove_ call finds
  * the first sink that holds an equal delegate of that kind, unadvises it by its cookie, and drops
  * it. Init looks up the connection point lazily on the first add. The connection point is released
- * when the last sink of any kind is removed, and the next add then looks it up again. Every add
- * and remove runs under the instance's monitor.
+ * when the last sink of any kind is removed, and the next add then looks it up again. Dispose
+ * unadvises the sinks left and releases it too. Every add and remove runs under the instance's
+ * monitor.
  */
 namespace VGCore
 {
@@ -343,6 +344,23 @@ namespace VGCore
 
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DIVGApplicationEvents_SinkHelper SH in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(SH.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+
             GC.SuppressFinalize(this);
         }
     }

@@ -4,8 +4,9 @@
  * ArrayList together with its cookie and the single handler it carries. Each remove_ call finds
  * the first sink that holds an equal delegate of that kind, unadvises it by its cookie, and drops
  * it. Init looks up the connection point lazily on the first add. The connection point is released
- * when the last sink of any kind is removed, and the next add then looks it up again. Every add
- * and remove runs under the instance's monitor, so these steps never interleave on one provider.
+ * when the last sink of any kind is removed, and the next add then looks it up again. Dispose
+ * unadvises the sinks left and releases it too. Every add and remove runs under the instance's
+ * monitor, so these steps never interleave on one provider.
  */
 namespace VGCore
 {
@@ -1893,7 +1894,7 @@ namespace VGCore
         private ArrayList m_aEventSinkHelpers;
         /// <summary>
         /// Shared by all sinks. Init looks it up, and the remove_ method that takes out the last
-        /// sink releases it.
+        /// sink, or Dispose, releases it.
         /// </summary>
         private IConnectionPoint m_ConnectionPoint;
 
@@ -1909,11 +1910,28 @@ namespace VGCore
         }
 
         /// <summary>
-        /// Only suppresses finalization. Sinks that are still advised stay advised until the
-        /// matching remove_ calls run.
+        /// Unadvises every sink that is still advised, releases the connection point as the last
+        /// remove_ does, and suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DIVGDocumentEvents_SinkHelper SH in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(SH.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+
             GC.SuppressFinalize(this);
         }
     }

@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(EffectEnvelopeClass))]
-[Guid("84500033-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B058002C-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface EffectEnvelope : IVGEffectEnvelope
 {

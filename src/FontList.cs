@@ -7,7 +7,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(FontListClass))]
-[Guid("84500042-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B0580039-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface FontList : IVGFontList, IEnumerable
 {

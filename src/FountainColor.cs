@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(FountainColorClass))]
-[Guid("84500043-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B058003A-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface FountainColor : IVGFountainColor
 {

@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(OnScreenTextClass))]
-[Guid("845000BE-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800CD-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface OnScreenText : IVGOnScreenText
 {

@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(PDFVBASettingsClass))]
-[Guid("1AF50001-1359-11D7-93DA-0090275861FC")]
+[Guid("1AF50002-1359-11D7-93DA-0090275861FC")]
 [ComImport]
 public interface PDFVBASettings : IPDFVBASettings
 {

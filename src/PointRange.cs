@@ -7,7 +7,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(PointRangeClass))]
-[Guid("845000C2-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800EB-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface PointRange : IVGPointRange, IEnumerable
 {

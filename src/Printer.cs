@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(PrinterClass))]
-[Guid("0A9F0002-6A30-4FB2-B515-6E646D903999")]
+[Guid("A2525098-50C1-11D3-8EA3-0090271BECDD")]
 [ComImport]
 public interface Printer : IPrnVBAPrinter
 {

@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(ScreenRectClass))]
-[Guid("84501015-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800F4-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface ScreenRect : ICUIScreenRect
 {

@@ -7,7 +7,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(SegmentsClass))]
-[Guid("84500074-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800F7-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface Segments : IVGSegments, IEnumerable
 {

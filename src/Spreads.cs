@@ -7,7 +7,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(SpreadsClass))]
-[Guid("8450007D-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800A6-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface Spreads : IVGSpreads, IEnumerable
 {

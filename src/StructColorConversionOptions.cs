@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(StructColorConversionOptionsClass))]
-[Guid("8450007F-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800B2-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface StructColorConversionOptions : IVGStructColorConversionOptions
 {

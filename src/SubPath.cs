@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace VGCore;
 
 [CoClass(typeof(SubPathClass))]
-[Guid("84500094-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B058006A-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface SubPath : IVGSubPath
 {

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace VGCore;
 
 [CoClass(typeof(SubPathsClass))]
-[Guid("84500095-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B058006B-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface SubPaths : IVGSubPaths, System.Collections.IEnumerable
 {

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace VGCore;
 
 [CoClass(typeof(SymbolClass))]
-[Guid("84500096-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B058006C-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface Symbol : IVGSymbol
 {

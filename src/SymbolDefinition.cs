@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace VGCore;
 
 [CoClass(typeof(SymbolDefinitionClass))]
-[Guid("84500097-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B058006D-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface SymbolDefinition : IVGSymbolDefinition
 {

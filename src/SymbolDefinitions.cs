@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace VGCore;
 
 [CoClass(typeof(SymbolDefinitionsClass))]
-[Guid("84500098-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B058006E-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface SymbolDefinitions : IVGSymbolDefinitions, System.Collections.IEnumerable
 {

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace VGCore;
 
 [CoClass(typeof(SymbolLibrariesClass))]
-[Guid("84500099-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B058006F-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface SymbolLibraries : IVGSymbolLibraries, System.Collections.IEnumerable
 {

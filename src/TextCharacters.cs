@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace VGCore;
 
 [CoClass(typeof(TextCharactersClass))]
-[Guid("8450009C-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B0580101-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface TextCharacters : IVGTextCharacters, System.Collections.IEnumerable
 {

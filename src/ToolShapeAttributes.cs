@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(ToolShapeAttributesClass))]
-[Guid("845000C6-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800D5-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface ToolShapeAttributes : IVGToolShapeAttributes
 {

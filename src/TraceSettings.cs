@@ -6,7 +6,7 @@ namespace VGCore;
 using System.Runtime.InteropServices;
 
 [CoClass(typeof(TraceSettingsClass))]
-[Guid("845000AA-BEA8-CA87-4196-5DA6FEFC98C1")]
+[Guid("B05800A1-9AA4-44FD-9547-4F91EB757AC4")]
 [ComImport]
 public interface TraceSettings : IVGTraceSettings
 {

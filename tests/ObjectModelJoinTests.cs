@@ -19,8 +19,10 @@ public class ObjectModelJoinTests
             var coclass = face.GetCustomAttribute<CoClassAttribute>().CoClass;
             if (!face.IsAssignableFrom(coclass))
                 faults.Add($"{coclass.Name} does not implement {face.Name}");
-            if (face.GUID != coclass.GUID)
-                faults.Add($"{face.Name} has Guid {face.GUID}, its class {coclass.Name} {coclass.GUID}");
+            // COM asks the host for X by the Guid of the class's default interface, the one X extends first.
+            var first = face.GetInterfaces().Single(i => i != typeof(System.Collections.IEnumerable));
+            if (face.GUID != first.GUID)
+                faults.Add($"{face.Name} has Guid {face.GUID}, the interface it extends {first.Name} {first.GUID}");
         }
 
         var classes = types.Where(t => t.IsClass && t.IsImport).ToList();
