@@ -52,131 +52,131 @@ namespace VGCore
 
         public int m_dwCookie;
 
-        public void QueryDocumentClose(Document a, ref bool b)
+        public void QueryDocumentClose(Document Doc, ref bool Cancel)
         {
             if ((this.m_QueryDocumentCloseDelegate != null))
             {
-                this.m_QueryDocumentCloseDelegate(a, ref b);
+                this.m_QueryDocumentCloseDelegate(Doc, ref Cancel);
             }
         }
 
-        public void QueryDocumentSave(Document a, ref bool b)
+        public void QueryDocumentSave(Document Doc, ref bool Cancel)
         {
             if ((this.m_QueryDocumentSaveDelegate != null))
             {
-                this.m_QueryDocumentSaveDelegate(a, ref b);
+                this.m_QueryDocumentSaveDelegate(Doc, ref Cancel);
             }
         }
 
-        public void QueryDocumentPrint(Document a, ref bool b)
+        public void QueryDocumentPrint(Document Doc, ref bool Cancel)
         {
             if ((this.m_QueryDocumentPrintDelegate != null))
             {
-                this.m_QueryDocumentPrintDelegate(a, ref b);
+                this.m_QueryDocumentPrintDelegate(Doc, ref Cancel);
             }
         }
 
-        public void QueryDocumentExport(Document a, ref bool b)
+        public void QueryDocumentExport(Document Doc, ref bool Cancel)
         {
             if ((this.m_QueryDocumentExportDelegate != null))
             {
-                this.m_QueryDocumentExportDelegate(a, ref b);
+                this.m_QueryDocumentExportDelegate(Doc, ref Cancel);
             }
         }
 
-        public void QueryQuit(ref bool a)
+        public void QueryQuit(ref bool Cancel)
         {
             if ((this.m_QueryQuitDelegate != null))
             {
-                this.m_QueryQuitDelegate(ref a);
+                this.m_QueryQuitDelegate(ref Cancel);
             }
         }
 
-        public void DocumentOpen(Document a, string b)
+        public void DocumentOpen(Document Doc, string FileName)
         {
             if ((this.m_DocumentOpenDelegate != null))
             {
-                this.m_DocumentOpenDelegate(a, b);
+                this.m_DocumentOpenDelegate(Doc, FileName);
             }
         }
 
-        public void DocumentNew(Document a, bool b, string c, bool d)
+        public void DocumentNew(Document Doc, bool FromTemplate, string Template, bool IncludeGraphics)
         {
             if ((this.m_DocumentNewDelegate != null))
             {
-                this.m_DocumentNewDelegate(a, b, c, d);
+                this.m_DocumentNewDelegate(Doc, FromTemplate, Template, IncludeGraphics);
             }
         }
 
-        public void DocumentClose(Document a)
+        public void DocumentClose(Document Doc)
         {
             if ((this.m_DocumentCloseDelegate != null))
             {
-                this.m_DocumentCloseDelegate(a);
+                this.m_DocumentCloseDelegate(Doc);
             }
         }
 
-        public void DocumentBeforeSave(Document a, bool b, string c)
+        public void DocumentBeforeSave(Document Doc, bool SaveAs, string FileName)
         {
             if ((this.m_DocumentBeforeSaveDelegate != null))
             {
-                this.m_DocumentBeforeSaveDelegate(a, b, c);
+                this.m_DocumentBeforeSaveDelegate(Doc, SaveAs, FileName);
             }
         }
 
-        public void DocumentAfterSave(Document a, bool b, string c)
+        public void DocumentAfterSave(Document Doc, bool SaveAs, string FileName)
         {
             if ((this.m_DocumentAfterSaveDelegate != null))
             {
-                this.m_DocumentAfterSaveDelegate(a, b, c);
+                this.m_DocumentAfterSaveDelegate(Doc, SaveAs, FileName);
             }
         }
 
-        public void DocumentBeforePrint(Document a)
+        public void DocumentBeforePrint(Document Doc)
         {
             if ((this.m_DocumentBeforePrintDelegate != null))
             {
-                this.m_DocumentBeforePrintDelegate(a);
+                this.m_DocumentBeforePrintDelegate(Doc);
             }
         }
 
-        public void DocumentAfterPrint(Document a)
+        public void DocumentAfterPrint(Document Doc)
         {
             if ((this.m_DocumentAfterPrintDelegate != null))
             {
-                this.m_DocumentAfterPrintDelegate(a);
+                this.m_DocumentAfterPrintDelegate(Doc);
             }
         }
 
-        public void DocumentBeforeExport(Document a, string b, cdrFilter c, bool d)
+        public void DocumentBeforeExport(Document Doc, string FileName, cdrFilter Filter, bool SaveBitmap)
         {
             if ((this.m_DocumentBeforeExportDelegate != null))
             {
-                this.m_DocumentBeforeExportDelegate(a, b, c, d);
+                this.m_DocumentBeforeExportDelegate(Doc, FileName, Filter, SaveBitmap);
             }
         }
 
-        public void DocumentAfterExport(Document a, string b, cdrFilter c, bool d)
+        public void DocumentAfterExport(Document Doc, string FileName, cdrFilter Filter, bool SaveBitmap)
         {
             if ((this.m_DocumentAfterExportDelegate != null))
             {
-                this.m_DocumentAfterExportDelegate(a, b, c, d);
+                this.m_DocumentAfterExportDelegate(Doc, FileName, Filter, SaveBitmap);
             }
         }
 
-        public void WindowActivate(Document a, Window b)
+        public void WindowActivate(Document Doc, Window Window)
         {
             if ((this.m_WindowActivateDelegate != null))
             {
-                this.m_WindowActivateDelegate(a, b);
+                this.m_WindowActivateDelegate(Doc, Window);
             }
         }
 
-        public void WindowDeactivate(Document a, Window b)
+        public void WindowDeactivate(Document Doc, Window Window)
         {
             if ((this.m_WindowDeactivateDelegate != null))
             {
-                this.m_WindowDeactivateDelegate(a, b);
+                this.m_WindowDeactivateDelegate(Doc, Window);
             }
         }
 
@@ -204,27 +204,27 @@ namespace VGCore
             }
         }
 
-        public void OnPluginCommand(string a)
+        public void OnPluginCommand(string CommandID)
         {
             if ((this.m_OnPluginCommandDelegate != null))
             {
-                this.m_OnPluginCommandDelegate(a);
+                this.m_OnPluginCommandDelegate(CommandID);
             }
         }
 
-        public void OnUpdatePluginCommand(string a, ref bool b, ref cdrCommandCheckState c)
+        public void OnUpdatePluginCommand(string CommandID, ref bool Enabled, ref cdrCommandCheckState Checked)
         {
             if ((this.m_OnUpdatePluginCommandDelegate != null))
             {
-                this.m_OnUpdatePluginCommandDelegate(a, ref b, ref c);
+                this.m_OnUpdatePluginCommandDelegate(CommandID, ref Enabled, ref Checked);
             }
         }
 
-        public void OnApplicationEvent(string a, ref System.Array b)
+        public void OnApplicationEvent(string EventName, ref System.Array Parameters)
         {
             if ((this.m_OnApplicationEventDelegate != null))
             {
-                this.m_OnApplicationEventDelegate(a, ref b);
+                this.m_OnApplicationEventDelegate(EventName, ref Parameters);
             }
         }
 

@@ -65,35 +65,35 @@ namespace VGCore
         
         public int m_dwCookie;
         
-        public void QueryClose(ref bool a)
+        public void QueryClose(ref bool Cancel)
         {
             if ((this.m_QueryCloseDelegate != null))
             {
-                this.m_QueryCloseDelegate(ref a);
+                this.m_QueryCloseDelegate(ref Cancel);
             }    
         }
 
-        public void QuerySave(ref bool a)
+        public void QuerySave(ref bool Cancel)
         {
             if ((this.m_QuerySaveDelegate != null))
             {
-                this.m_QuerySaveDelegate(ref a);
+                this.m_QuerySaveDelegate(ref Cancel);
             }    
         }
 
-        public void QueryPrint(ref bool a)
+        public void QueryPrint(ref bool Cancel)
         {
             if ((this.m_QueryPrintDelegate != null))
             {
-                this.m_QueryPrintDelegate(ref a);
+                this.m_QueryPrintDelegate(ref Cancel);
             }    
         }
 
-        public void QueryExport(ref bool a)
+        public void QueryExport(ref bool Cancel)
         {
             if ((this.m_QueryExportDelegate != null))
             {
-                this.m_QueryExportDelegate(ref a);
+                this.m_QueryExportDelegate(ref Cancel);
             }    
         }
 
@@ -113,19 +113,19 @@ namespace VGCore
             }    
         }
 
-        public void BeforeSave(bool a, string b)
+        public void BeforeSave(bool SaveAs, string FileName)
         {
             if ((this.m_BeforeSaveDelegate != null))
             {
-                this.m_BeforeSaveDelegate(a, b);
+                this.m_BeforeSaveDelegate(SaveAs, FileName);
             }    
         }
 
-        public void AfterSave(bool a, string b)
+        public void AfterSave(bool SaveAs, string FileName)
         {
             if ((this.m_AfterSaveDelegate != null))
             {
-                this.m_AfterSaveDelegate(a, b);
+                this.m_AfterSaveDelegate(SaveAs, FileName);
             }    
         }
 
@@ -145,131 +145,131 @@ namespace VGCore
             }    
         }
 
-        public void BeforeExport(string a, VGCore.cdrFilter b, bool c)
+        public void BeforeExport(string FileName, VGCore.cdrFilter Filter, bool SaveBitmap)
         {
             if ((this.m_BeforeExportDelegate != null))
             {
-                this.m_BeforeExportDelegate(a, b, c);
+                this.m_BeforeExportDelegate(FileName, Filter, SaveBitmap);
             }    
         }
 
-        public void AfterExport(string a, VGCore.cdrFilter b, bool c)
+        public void AfterExport(string FileName, VGCore.cdrFilter Filter, bool SaveBitmap)
         {
             if ((this.m_AfterExportDelegate != null))
             {
-                this.m_AfterExportDelegate(a, b, c);
+                this.m_AfterExportDelegate(FileName, Filter, SaveBitmap);
             }    
         }
 
-        public void LayerCreate(VGCore.Layer a)
+        public void LayerCreate(VGCore.Layer Layer)
         {
             if ((this.m_LayerCreateDelegate != null))
             {
-                this.m_LayerCreateDelegate(a);
+                this.m_LayerCreateDelegate(Layer);
             }    
         }
 
-        public void LayerDelete(int a)
+        public void LayerDelete(int Count)
         {
             if ((this.m_LayerDeleteDelegate != null))
             {
-                this.m_LayerDeleteDelegate(a);
+                this.m_LayerDeleteDelegate(Count);
             }    
         }
 
-        public void LayerActivate(VGCore.Layer a)
+        public void LayerActivate(VGCore.Layer Layer)
         {
             if ((this.m_LayerActivateDelegate != null))
             {
-                this.m_LayerActivateDelegate(a);
+                this.m_LayerActivateDelegate(Layer);
             }    
         }
 
-        public void LayerChange(VGCore.Layer a)
+        public void LayerChange(VGCore.Layer Layer)
         {
             if ((this.m_LayerChangeDelegate != null))
             {
-                this.m_LayerChangeDelegate(a);
+                this.m_LayerChangeDelegate(Layer);
             }    
         }
 
-        public void PageCreate(VGCore.Page a)
+        public void PageCreate(VGCore.Page Page)
         {
             if ((this.m_PageCreateDelegate != null))
             {
-                this.m_PageCreateDelegate(a);
+                this.m_PageCreateDelegate(Page);
             }    
         }
 
-        public void PageDelete(int a)
+        public void PageDelete(int Count)
         {
             if ((this.m_PageDeleteDelegate != null))
             {
-                this.m_PageDeleteDelegate(a);
+                this.m_PageDeleteDelegate(Count);
             }    
         }
 
-        public void PageActivate(VGCore.Page a)
+        public void PageActivate(VGCore.Page Page)
         {
             if ((this.m_PageActivateDelegate != null))
             {
-                this.m_PageActivateDelegate(a);
+                this.m_PageActivateDelegate(Page);
             }    
         }
 
-        public void PageChange(VGCore.Page a)
+        public void PageChange(VGCore.Page Page)
         {
             if ((this.m_PageChangeDelegate != null))
             {
-                this.m_PageChangeDelegate(a);
+                this.m_PageChangeDelegate(Page);
             }    
         }
 
-        public void ShapeCreate(VGCore.Shape a)
+        public void ShapeCreate(VGCore.Shape Shape)
         {
             if ((this.m_ShapeCreateDelegate != null))
             {
-                this.m_ShapeCreateDelegate(a);
+                this.m_ShapeCreateDelegate(Shape);
             }    
         }
 
-        public void ShapeDelete(int a)
+        public void ShapeDelete(int Count)
         {
             if ((this.m_ShapeDeleteDelegate != null))
             {
-                this.m_ShapeDeleteDelegate(a);
+                this.m_ShapeDeleteDelegate(Count);
             }    
         }
 
-        public void ShapeMove(VGCore.Shape a)
+        public void ShapeMove(VGCore.Shape Shape)
         {
             if ((this.m_ShapeMoveDelegate != null))
             {
-                this.m_ShapeMoveDelegate(a);
+                this.m_ShapeMoveDelegate(Shape);
             }    
         }
 
-        public void ShapeTransform(VGCore.Shape a)
+        public void ShapeTransform(VGCore.Shape Shape)
         {
             if ((this.m_ShapeTransformDelegate != null))
             {
-                this.m_ShapeTransformDelegate(a);
+                this.m_ShapeTransformDelegate(Shape);
             }    
         }
 
-        public void ShapeDistort(VGCore.Shape a)
+        public void ShapeDistort(VGCore.Shape Shape)
         {
             if ((this.m_ShapeDistortDelegate != null))
             {
-                this.m_ShapeDistortDelegate(a);
+                this.m_ShapeDistortDelegate(Shape);
             }    
         }
 
-        public void ShapeChange(VGCore.Shape a, VGCore.cdrShapeChangeScope b)
+        public void ShapeChange(VGCore.Shape Shape, VGCore.cdrShapeChangeScope Scope)
         {
             if ((this.m_ShapeChangeDelegate != null))
             {
-                this.m_ShapeChangeDelegate(a, b);
+                this.m_ShapeChangeDelegate(Shape, Scope);
             }    
         }
 
