@@ -21,11 +21,8 @@ namespace VGCore
     {
         private void Init()
         {
-            IConnectionPoint RetVal = null;
-            // The interface id of DIVGApplicationEvents, B05800C5-9AA4-44FD-9547-4F91EB757AC4.
-            Guid RIID = new Guid(new byte[]{ 0xc5, 0x0, 0x58, 0xb0, 0xa4, 0x9a, 0xfd, 0x44, 0x95, 0x47, 0x4f, 0x91, 0xeb, 0x75, 0x7a, 0xc4});
-            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref RIID, out RetVal);
-            m_ConnectionPoint = (IConnectionPoint)RetVal;
+            Guid RIID = typeof(DIVGApplicationEvents).GUID;
+            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref RIID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -42,9 +39,7 @@ namespace VGCore
                 }
 
                 DIVGApplicationEvents_SinkHelper SinkHelper = new DIVGApplicationEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 setHandler(SinkHelper);
                 m_aEventSinkHelpers.Add(SinkHelper);
             }

@@ -30,16 +30,13 @@ namespace VGCore
         /// </summary>
         private void Init()
         {
-            IConnectionPoint RetVal = null;
-            // The interface id of the outgoing event interface, built from its 16 raw bytes in the
-            // order the Guid(byte[]) constructor expects. FindConnectionPoint takes it by ref,
-            // matching the COM signature.
-            Guid RIID = new Guid(new byte[]{ 0xc6, 0x0, 0x58, 0xb0, 0xa4, 0x9a, 0xfd, 0x44, 0x95, 0x47, 0x4f, 0x91, 0xeb, 0x75, 0x7a, 0xc4});
-            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref RIID, out RetVal);
-            // A failing HRESULT from FindConnectionPoint surfaces as an exception before this
-            // assignment. In that case both fields stay null, and the next add tries the lookup
-            // again.
-            m_ConnectionPoint = (IConnectionPoint)RetVal;
+            // The interface id of the outgoing event interface. FindConnectionPoint takes it by
+            // ref, matching the COM signature.
+            Guid RIID = typeof(DIVGDocumentEvents).GUID;
+            // A failing HRESULT from FindConnectionPoint surfaces as an exception and leaves the
+            // connection point null. In that case both fields stay null, and the next add tries
+            // the lookup again.
+            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref RIID, out m_ConnectionPoint);
             // A new, empty list is created together with the connection point, so the pair is
             // reset as a unit. The remove_ methods set both back to null when their last sink
             // goes.
@@ -68,14 +65,12 @@ namespace VGCore
                 // Each handler gets its own sink object. Only the QueryClose delegate field of
                 // this sink is filled.
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
                 // Advise registers the sink with the document and returns the cookie that
                 // identifies this registration. If it throws, the sink never reaches the list and
-                // the finally block still exits the lock.
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                // The cookie is stored on the sink because remove_QueryClose receives only the
-                // delegate. It must reach the cookie through the sink in order to call Unadvise.
-                SinkHelper.m_dwCookie = dwCookie;
+                // the finally block still exits the lock. The cookie is stored on the sink because
+                // remove_QueryClose receives only the delegate. It must reach the cookie through
+                // the sink in order to call Unadvise.
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_QueryCloseDelegate = h;
                 // The list holds a managed reference to every advised sink and is the only thing
                 // the remove_ methods search.
@@ -113,7 +108,7 @@ namespace VGCore
                         // Sinks added for other events have a null QueryClose field and are
                         // skipped. This is how one list holds sinks of every event kind.
                         if (SH.m_QueryCloseDelegate != null
-                             && SH.m_QueryCloseDelegate.Equals(h) == true)
+                             && SH.m_QueryCloseDelegate.Equals(h))
                         {
                             // The sink leaves the list before Unadvise runs. If Unadvise throws,
                             // the sink is already gone from the list, and the finally block still
@@ -148,7 +143,7 @@ namespace VGCore
         }
 
         /// <summary>
-        /// Follows the steps of add_QuerySave's neighbours but fills the sink's QuerySave field.
+        /// Follows the steps of add_QueryClose but fills the sink's QuerySave field.
         /// After add_QueryClose has run, m_ConnectionPoint is already set, so this add skips Init
         /// and advises on the same connection point.
         /// </summary>
@@ -163,11 +158,9 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
                 // Each QuerySave sink gets its own cookie from this call, even when an equal
                 // handler is already registered.
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_QuerySaveDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -193,7 +186,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_QuerySaveDelegate != null
-                             && SH.m_QuerySaveDelegate.Equals(h) == true)
+                             && SH.m_QuerySaveDelegate.Equals(h))
                         {
                             // With sinks [QueryClose, QuerySave], this removes index 1 with Size
                             // 2. The QueryClose sink and the connection point remain.
@@ -232,11 +225,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                // Starts at 0 only so the variable is definitely assigned. Advise overwrites it
-                // through the out parameter.
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_QueryPrintDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -263,7 +252,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_QueryPrintDelegate != null
-                             && SH.m_QueryPrintDelegate.Equals(h) == true)
+                             && SH.m_QueryPrintDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             // The cookie given to Unadvise is the one returned when this
@@ -303,9 +292,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_QueryExportDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -331,7 +318,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_QueryExportDelegate != null
-                             && SH.m_QueryExportDelegate.Equals(h) == true)
+                             && SH.m_QueryExportDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -368,9 +355,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_OpenDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -397,7 +382,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_OpenDelegate != null
-                             && SH.m_OpenDelegate.Equals(h) == true)
+                             && SH.m_OpenDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             // Unadvise ends this one Open registration. Other sinks, including
@@ -436,9 +421,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_CloseDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -464,7 +447,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_CloseDelegate != null
-                             && SH.m_CloseDelegate.Equals(h) == true)
+                             && SH.m_CloseDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -503,9 +486,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_BeforeSaveDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -531,7 +512,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_BeforeSaveDelegate != null
-                             && SH.m_BeforeSaveDelegate.Equals(h) == true)
+                             && SH.m_BeforeSaveDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             // The registration is cancelled by the cookie saved in add_BeforeSave,
@@ -570,9 +551,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_AfterSaveDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -598,7 +577,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_AfterSaveDelegate != null
-                             && SH.m_AfterSaveDelegate.Equals(h) == true)
+                             && SH.m_AfterSaveDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -635,9 +614,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_BeforePrintDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -663,7 +640,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_BeforePrintDelegate != null
-                             && SH.m_BeforePrintDelegate.Equals(h) == true)
+                             && SH.m_BeforePrintDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -700,9 +677,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_AfterPrintDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -728,7 +703,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_AfterPrintDelegate != null
-                             && SH.m_AfterPrintDelegate.Equals(h) == true)
+                             && SH.m_AfterPrintDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -765,9 +740,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_BeforeExportDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -793,7 +766,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_BeforeExportDelegate != null
-                             && SH.m_BeforeExportDelegate.Equals(h) == true)
+                             && SH.m_BeforeExportDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -830,9 +803,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_AfterExportDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -858,7 +829,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_AfterExportDelegate != null
-                             && SH.m_AfterExportDelegate.Equals(h) == true)
+                             && SH.m_AfterExportDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -895,9 +866,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_LayerCreateDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -923,7 +892,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_LayerCreateDelegate != null
-                             && SH.m_LayerCreateDelegate.Equals(h) == true)
+                             && SH.m_LayerCreateDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -960,9 +929,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_LayerDeleteDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -988,7 +955,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_LayerDeleteDelegate != null
-                             && SH.m_LayerDeleteDelegate.Equals(h) == true)
+                             && SH.m_LayerDeleteDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1025,9 +992,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_LayerActivateDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1053,7 +1018,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_LayerActivateDelegate != null
-                             && SH.m_LayerActivateDelegate.Equals(h) == true)
+                             && SH.m_LayerActivateDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1090,9 +1055,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_LayerChangeDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1118,7 +1081,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_LayerChangeDelegate != null
-                             && SH.m_LayerChangeDelegate.Equals(h) == true)
+                             && SH.m_LayerChangeDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1155,9 +1118,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_PageCreateDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1182,7 +1143,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_PageCreateDelegate != null
-                             && SH.m_PageCreateDelegate.Equals(h) == true)
+                             && SH.m_PageCreateDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1219,9 +1180,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_PageDeleteDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1247,7 +1206,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_PageDeleteDelegate != null
-                             && SH.m_PageDeleteDelegate.Equals(h) == true)
+                             && SH.m_PageDeleteDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1284,9 +1243,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_PageActivateDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1313,7 +1270,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_PageActivateDelegate != null
-                             && SH.m_PageActivateDelegate.Equals(h) == true)
+                             && SH.m_PageActivateDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1350,9 +1307,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_PageChangeDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1378,7 +1333,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_PageChangeDelegate != null
-                             && SH.m_PageChangeDelegate.Equals(h) == true)
+                             && SH.m_PageChangeDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1415,9 +1370,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_ShapeCreateDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1443,7 +1396,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_ShapeCreateDelegate != null
-                             && SH.m_ShapeCreateDelegate.Equals(h) == true)
+                             && SH.m_ShapeCreateDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1479,9 +1432,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_ShapeDeleteDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1507,7 +1458,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_ShapeDeleteDelegate != null
-                             && SH.m_ShapeDeleteDelegate.Equals(h) == true)
+                             && SH.m_ShapeDeleteDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1544,9 +1495,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_ShapeMoveDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1572,7 +1521,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_ShapeMoveDelegate != null
-                             && SH.m_ShapeMoveDelegate.Equals(h) == true)
+                             && SH.m_ShapeMoveDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1609,9 +1558,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_ShapeTransformDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1637,7 +1584,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_ShapeTransformDelegate != null
-                             && SH.m_ShapeTransformDelegate.Equals(h) == true)
+                             && SH.m_ShapeTransformDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1674,9 +1621,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_ShapeDistortDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1702,7 +1647,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_ShapeDistortDelegate != null
-                             && SH.m_ShapeDistortDelegate.Equals(h) == true)
+                             && SH.m_ShapeDistortDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1739,9 +1684,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_ShapeChangeDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1767,7 +1710,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_ShapeChangeDelegate != null
-                             && SH.m_ShapeChangeDelegate.Equals(h) == true)
+                             && SH.m_ShapeChangeDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
@@ -1804,9 +1747,7 @@ namespace VGCore
                 }
 
                 DIVGDocumentEvents_SinkHelper SinkHelper = new DIVGDocumentEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
                 SinkHelper.m_SelectionChangeDelegate = h;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
@@ -1832,7 +1773,7 @@ namespace VGCore
                     {
                         DIVGDocumentEvents_SinkHelper SH = (DIVGDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (SH.m_SelectionChangeDelegate != null
-                             && SH.m_SelectionChangeDelegate.Equals(h) == true)
+                             && SH.m_SelectionChangeDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SH.m_dwCookie);
