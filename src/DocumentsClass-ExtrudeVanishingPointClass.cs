@@ -182,7 +182,7 @@ namespace VGCore
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020011)]
         public virtual extern void GetCenterPosition(out double PositionX, out double PositionY);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020012)]
-        public virtual extern void SetRadius([In] double HRadius, [In, Optional, DefaultParameterValue((double) 0.0)] double VRadius);
+        public virtual extern void SetRadius([In] double HRadius, [In, Optional, DefaultParameterValue(0.0)] double VRadius);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020013)]
         public virtual extern void GetRadius(out double HRadius, out double VRadius);
     }

@@ -121,12 +121,12 @@ namespace VGCore
         void CyrofenScriptAssign(
                     [In()] int ColorModel, 
                     [In()] int V1, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int V2, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int V3, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int V4, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int V5, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int V6, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int V7);
+                    [In()] [Optional()] [DefaultParameterValue(0)] int V2, 
+                    [In()] [Optional()] [DefaultParameterValue(0)] int V3, 
+                    [In()] [Optional()] [DefaultParameterValue(0)] int V4, 
+                    [In()] [Optional()] [DefaultParameterValue(0)] int V5, 
+                    [In()] [Optional()] [DefaultParameterValue(0)] int V6, 
+                    [In()] [Optional()] [DefaultParameterValue(0)] int V7);
         
         // Scripting Function
         [DispId(1610743862)]
@@ -134,12 +134,12 @@ namespace VGCore
         void CyrofenScriptGetComponent(
                     [Out()] out int ColorModel, 
                     [Out()] out int V1, 
-                    [Out()] [Optional()] [DefaultParameterValue(((int)(0)))] out int V2, 
-                    [Out()] [Optional()] [DefaultParameterValue(((int)(0)))] out int V3, 
-                    [Out()] [Optional()] [DefaultParameterValue(((int)(0)))] out int V4, 
-                    [Out()] [Optional()] [DefaultParameterValue(((int)(0)))] out int V5, 
-                    [Out()] [Optional()] [DefaultParameterValue(((int)(0)))] out int V6, 
-                    [Out()] [Optional()] [DefaultParameterValue(((int)(0)))] out int V7);
+                    [Out()] [Optional()] [DefaultParameterValue(0)] out int V2, 
+                    [Out()] [Optional()] [DefaultParameterValue(0)] out int V3, 
+                    [Out()] [Optional()] [DefaultParameterValue(0)] out int V4, 
+                    [Out()] [Optional()] [DefaultParameterValue(0)] out int V5, 
+                    [Out()] [Optional()] [DefaultParameterValue(0)] out int V6, 
+                    [Out()] [Optional()] [DefaultParameterValue(0)] out int V7);
 
         /// <summary>
         /// UserAssign
@@ -147,7 +147,7 @@ namespace VGCore
         /// <param name="ParentWindowHandle">int type.</param>
         [DispId(1610743863)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void UserAssign([In()] [Optional()] [DefaultParameterValue(((int)(0)))] int ParentWindowHandle);
+        void UserAssign([In()] [Optional()] [DefaultParameterValue(0)] int ParentWindowHandle);
         
         // Scripting Function
         [DispId(1610743864)]
@@ -197,7 +197,7 @@ namespace VGCore
         void FixedAssign(
                     [In()] cdrPaletteID PaletteID, 
                     [In()] int PaletteIndex, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(100)))] int Tint);
+                    [In()] [Optional()] [DefaultParameterValue(100)] int Tint);
         
         // Scripting Function
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
@@ -212,7 +212,7 @@ namespace VGCore
         /// <returns>System.Boolean</returns>
         [DispId(1610743890)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        System.Boolean UserAssignEx([In()] [Optional()] [DefaultParameterValue(((int)(0)))] int ParentWindowHandle);
+        System.Boolean UserAssignEx([In()] [Optional()] [DefaultParameterValue(0)] int ParentWindowHandle);
         
         // Scripting Function
         [DispId(1610743891)]
@@ -285,7 +285,7 @@ namespace VGCore
         void SpotAssign(
                     [In()] [MarshalAs(UnmanagedType.BStr)] string PaletteIdentifier, 
                     [In()] int SpotColorID, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(100)))] int Tint);
+                    [In()] [Optional()] [DefaultParameterValue(100)] int Tint);
         
         // Scripting Function
         [DispId(1610743918)]
@@ -293,7 +293,7 @@ namespace VGCore
         void SpotAssignByName(
                     [In()] [MarshalAs(UnmanagedType.BStr)] string PaletteIdentifier, 
                     [In()] [MarshalAs(UnmanagedType.BStr)] string SpotColorName, 
-                    [In()] [Optional()] [DefaultParameterValue(((int)(100)))] int Tint);
+                    [In()] [Optional()] [DefaultParameterValue(100)] int Tint);
         
         // Scripting Function
         [DispId(1610743919)]
@@ -312,7 +312,7 @@ namespace VGCore
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ModifyColorStyleColor(
                     [In()] [MarshalAs(UnmanagedType.Interface)] Color Color, 
-                    [In()] [Optional()] [DefaultParameterValue(((bool)(false)))] bool ChangeWholeHarmony);
+                    [In()] [Optional()] [DefaultParameterValue(false)] bool ChangeWholeHarmony);
     }
     
     /// <summary>

@@ -6,7 +6,7 @@ namespace VGCore {
     
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("B0580021-9AA4-44FD-9547-4F91EB757AC4")]
     public interface IVGDimension {
         
@@ -24,7 +24,7 @@ namespace VGCore {
     }
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("B0580023-9AA4-44FD-9547-4F91EB757AC4")]
     public interface IVGDimensionLinear {
         

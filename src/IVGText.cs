@@ -13,90 +13,90 @@ using System.Runtime.InteropServices;
 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IVGText
 {
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	[DispId(0x60020006)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	StructFontProperties get_FontPropertiesInRange([In] int StartIndex, [In] int Count, [In][Optional][DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(0x60020006)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	void set_FontPropertiesInRange([In] int StartIndex, [In] int Count, [In][Optional][DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType, [In][MarshalAs(UnmanagedType.Interface)] StructFontProperties ppVal);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	[DispId(0x60020008)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	StructAlignProperties get_AlignProperties([In][Optional][DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(0x60020008)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	void set_AlignProperties([In][Optional][DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames, [In][MarshalAs(UnmanagedType.Interface)] StructAlignProperties ppVal);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	[DispId(0x6002000A)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	StructAlignProperties get_AlignPropertiesInRange([In] int StartIndex, [In] int Count, [In][Optional][DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(0x6002000A)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	void set_AlignPropertiesInRange([In] int StartIndex, [In] int Count, [In][Optional][DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType, [In][MarshalAs(UnmanagedType.Interface)] StructAlignProperties ppVal);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	[DispId(0x6002000C)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	StructSpaceProperties get_SpaceProperties([In][Optional][DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(0x6002000C)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	void set_SpaceProperties([In][Optional][DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames, [In][MarshalAs(UnmanagedType.Interface)] StructSpaceProperties ppVal);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	[DispId(0x6002000E)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	StructSpaceProperties get_SpacePropertiesInRange([In] int StartIndex, [In] int Count, [In][Optional][DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(0x6002000E)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	void set_SpacePropertiesInRange([In] int StartIndex, [In] int Count, [In][Optional][DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType, [In][MarshalAs(UnmanagedType.Interface)] StructSpaceProperties ppVal);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	[DispId(0x60020010)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	StructHyphenationSettings get_HyphenationSettings([In][Optional][DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(0x60020010)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	void set_HyphenationSettings([In][Optional][DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames, [In][MarshalAs(UnmanagedType.Interface)] StructHyphenationSettings ppVal);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	[DispId(0x60020012)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	StructHyphenationSettings get_HyphenationSettingsInRange([In] int StartIndex, [In] int Count, [In][Optional][DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(0x60020012)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	void set_HyphenationSettingsInRange([In] int StartIndex, [In] int Count, [In][Optional][DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType, [In][MarshalAs(UnmanagedType.Interface)] StructHyphenationSettings ppVal);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.BStr)]
 	[DispId(0x60020014)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	string get_Contents([In][Optional][DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames);
 
-	[TypeLibFunc(0x40)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(0x60020014)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	void set_Contents([In][Optional][DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames, [In][MarshalAs(UnmanagedType.BStr)] string pVal);

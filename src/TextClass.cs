@@ -30,84 +30,84 @@ namespace VGCore
         // Methods
         [DispId(0x60020006)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual StructFontProperties get_FontPropertiesInRange([In] int StartIndex, [In] int Count, [In, Optional, DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType);
         /// <summary>
         /// This setter shares DispId 0x60020006 with the getter above, so COM treats the pair as
         /// one property. The new value is passed last, after the same StartIndex, Count and
-        /// IndexingType arguments. TypeLibFunc(0x40) is the hidden flag, which every accessor pair
-        /// here carries.
+        /// IndexingType arguments. Every accessor pair here carries the hidden flag,
+        /// TypeLibFuncFlags.FHidden.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020006), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020006), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public extern virtual void set_FontPropertiesInRange([In] int StartIndex, [In] int Count, [In, Optional, DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType, [In, MarshalAs(UnmanagedType.Interface)] StructFontProperties ppVal);
         /// <summary>
         /// This is the whole-object form. If Frames is omitted, cdrAllFrames is supplied, so a bare
         /// call covers every frame.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020008), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020008), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public extern virtual StructAlignProperties get_AlignProperties([In, Optional, DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames);
         /// <summary>
         /// This writes alignment for the frames selected by Frames, and all frames when Frames is
         /// omitted. The value is marshaled as a COM interface pointer.
         /// </summary>
-        [DispId(0x60020008), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020008), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual void set_AlignProperties([In, Optional, DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames, [In, MarshalAs(UnmanagedType.Interface)] StructAlignProperties ppVal);
         /// <summary>
         /// The range form has its own DispId, 0x6002000A, separate from the frame form, so the two
         /// never clash even though they share a value type.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), DispId(0x6002000A)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6002000A)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual StructAlignProperties get_AlignPropertiesInRange([In] int StartIndex, [In] int Count, [In, Optional, DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), DispId(0x6002000A)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6002000A)]
         public extern virtual void set_AlignPropertiesInRange([In] int StartIndex, [In] int Count, [In, Optional, DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType, [In, MarshalAs(UnmanagedType.Interface)] StructAlignProperties ppVal);
         /// <summary>
         /// Spacing follows the same frame-or-range pattern as alignment, with cdrAllFrames as the
         /// default selector.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(0x40), DispId(0x6002000C), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6002000C), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual StructSpaceProperties get_SpaceProperties([In, Optional, DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002000C)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002000C)]
         public extern virtual void set_SpaceProperties([In, Optional, DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames, [In, MarshalAs(UnmanagedType.Interface)] StructSpaceProperties ppVal);
         /// <summary>
         /// For example, get_SpacePropertiesInRange(1, 5) reads five units starting at index 1,
         /// counted as characters because IndexingType defaults to cdrCharacterIndexing.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0x6002000E), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x6002000E), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual StructSpaceProperties get_SpacePropertiesInRange([In] int StartIndex, [In] int Count, [In, Optional, DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), DispId(0x6002000E)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6002000E)]
         public extern virtual void set_SpacePropertiesInRange([In] int StartIndex, [In] int Count, [In, Optional, DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType, [In, MarshalAs(UnmanagedType.Interface)] StructSpaceProperties ppVal);
         /// <summary>
         /// Hyphenation settings are read per frame selection through the same
         /// parameterized-property pattern.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(0x40), DispId(0x60020010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual StructHyphenationSettings get_HyphenationSettings([In, Optional, DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), DispId(0x60020010)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020010)]
         public extern virtual void set_HyphenationSettings([In, DefaultParameterValue(cdrTextFrames.cdrAllFrames), Optional] cdrTextFrames Frames, [In, MarshalAs(UnmanagedType.Interface)] StructHyphenationSettings ppVal);
         /// <summary>
         /// This reads hyphenation for a span, and shares DispId 0x60020012 with its setter below.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0x60020012), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020012), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual StructHyphenationSettings get_HyphenationSettingsInRange([In] int StartIndex, [In] int Count, [In, Optional, DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType);
-        [TypeLibFunc(0x40), DispId(0x60020012), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020012), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual void set_HyphenationSettingsInRange([In] int StartIndex, [In] int Count, [In, Optional, DefaultParameterValue(cdrTextIndexingType.cdrCharacterIndexing)] cdrTextIndexingType IndexingType, [In, MarshalAs(UnmanagedType.Interface)] StructHyphenationSettings ppVal);
         /// <summary>
         /// The text comes back as a COM BSTR and is marshaled into a managed string.
         /// </summary>
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020014)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020014)]
         public extern virtual string get_Contents([In, Optional, DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames);
         /// <summary>
         /// This replaces the text in the selected frames. The string is marshaled in as a BSTR.
         /// </summary>
-        [DispId(0x60020014), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40)]
+        [DispId(0x60020014), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public extern virtual void set_Contents([In, Optional, DefaultParameterValue(cdrTextFrames.cdrAllFrames)] cdrTextFrames Frames, [MarshalAs(UnmanagedType.BStr), In] string pVal);
         /// <summary>
         /// This takes a Shape as the path argument and returns the resulting Effect as a COM
